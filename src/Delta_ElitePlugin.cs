@@ -9,8 +9,11 @@ using System.Security;
 
 namespace Wellenor.Delta_Elite
 {
+    [BepInPlugin("Wellenor.Delta_Elite", "Delta_Elite", "1.0.0")]
     public partial class Delta_ElitePlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+
         private void Awake()
         {
             this.LoadAssets();
